@@ -1,0 +1,72 @@
+using System;
+using System.Collections;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using BooDebug = UnityEngine.Debug;
+
+[Serializable]
+public class savedatac : MonoBehaviour
+{
+	public object UnityEngine;
+
+	public savedatac()
+	{
+	}
+
+	public virtual void Start()
+	{
+		// Load runs before the autosave starts, so the first save two seconds later writes the
+		// loaded values rather than overwriting stored ones.
+		OnLoad();
+		StartCoroutine_Auto(autoSaveEnabled());
+	}
+
+	/// <summary>
+	/// Saves every two seconds until the coroutine is stopped with its behaviour.
+	/// </summary>
+	public virtual IEnumerator autoSaveEnabled()
+	{
+		int x = 1;
+		while (x > 0)
+		{
+			yield return new WaitForSeconds(2);
+			BooDebug.Log("Saved");
+			OnSave();
+			x++;
+		}
+	}
+
+	public virtual void OnSave()
+	{
+		// Each key here must match its key in OnLoad exactly, including case.
+		PlayerPrefs.SetInt("overall1", stats3.overall1);
+		PlayerPrefs.SetInt("Coins1", stats3.Coins1);
+		PlayerPrefs.SetInt("points1", stats3.points1);
+		PlayerPrefs.SetInt("level1", stats3.level1);
+		PlayerPrefs.SetString("username1", stats3.username1);
+		PlayerPrefs.SetInt("currentXP1", stats3.currentXP1);
+		PlayerPrefs.SetInt("maxXP1", stats3.maxXP1);
+		PlayerPrefs.SetInt("won", Career.won);
+		PlayerPrefs.SetInt("draws", Career.draws);
+		PlayerPrefs.SetInt("lose", Career.lose);
+	}
+
+	public virtual void OnLoad()
+	{
+		// Keys never saved yet load as 0, so a first run starts every stat at zero.
+		stats3.overall1 = PlayerPrefs.GetInt("overall1");
+		stats3.Coins1 = PlayerPrefs.GetInt("Coins1");
+		stats3.points1 = PlayerPrefs.GetInt("points1");
+		stats3.level1 = PlayerPrefs.GetInt("level1");
+		stats3.username1 = PlayerPrefs.GetString("username1");
+		stats3.currentXP1 = PlayerPrefs.GetInt("currentXP1");
+		stats3.maxXP1 = PlayerPrefs.GetInt("maxXP1");
+		Career.won = PlayerPrefs.GetInt("won");
+		Career.draws = PlayerPrefs.GetInt("draws");
+		Career.lose = PlayerPrefs.GetInt("lose");
+	}
+
+	public virtual void Main()
+	{
+	}
+}
