@@ -108,7 +108,7 @@ public class SaveData : MonoBehaviour {
 		//Other
 		PlayerPrefs.SetInt("ibrahimovic1buy",other.ibrahimovic1buy);
 		PlayerPrefs.SetInt("ronaldo2buy",other.ronaldo2buy);
-		PlayerPrefs.SetInt("robben1buy",other.robben1buy);
+		PlayerPrefs.SetInt("otherrobben1buy",other.robben1buy);
 		PlayerPrefs.SetInt("messi2buy",other.messi2buy);
 		//cards
 		PlayerPrefs.SetInt("cards1buy",dbcard2.cards1buy);
@@ -189,7 +189,7 @@ public class SaveData : MonoBehaviour {
 		//Other
 		other.ibrahimovic1buy = PlayerPrefs.GetInt("ibrahimovic1buy");
 		other.ronaldo2buy = PlayerPrefs.GetInt("ronaldo2buy");
-		other.robben1buy = PlayerPrefs.GetInt("robben1buy");
+		other.robben1buy = PlayerPrefs.GetInt("otherrobben1buy");
 		other.messi2buy = PlayerPrefs.GetInt("messi2buy");
 		//dbcard2
 		dbcard2.mmaee1buy = PlayerPrefs.GetInt("mmaee1buy");
