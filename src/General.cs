@@ -1775,6 +1775,8 @@ public class General : MonoBehaviour
 				legends = !legends;
 				if(italy == n)
 				italy = !italy;
+				if(totw == n)
+				totw = !totw;
 				
 				if(dbcard.belgium == n)
 				dbcard.belgium = !dbcard.belgium;

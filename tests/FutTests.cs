@@ -17,4 +17,13 @@ public class FutTests
 		Assert.Equal(20000, Stats.Coins);
 		Assert.True(game.Shows("Jan"));
 	}
+
+	[Fact]
+	public void Holland_closes_TOTW_so_only_its_own_cards_are_drawn()
+	{
+		using var game = new Game("General");
+		game.Do("click Cards", "click >", "click TOTW", "click Holland");
+		Assert.True(game.Shows("<vanson1>") && game.Shows("<nelom1>") && game.Shows("<depay1>") && game.Shows("<robben1>"));
+		Assert.False(game.Shows("<totw1>"));
+	}
 }
