@@ -449,7 +449,7 @@ public class General : MonoBehaviour
 			}
 			if(pack03 == 1 && GUI.Button (new Rect (580, 300, 100, 30), "Open"))
 			{
-				pack3 = !pack2;
+				pack3 = !pack3;
 				
 				pack1 = false;
 				

@@ -26,4 +26,27 @@ public class FutTests
 		Assert.True(game.Shows("<vanson1>") && game.Shows("<nelom1>") && game.Shows("<depay1>") && game.Shows("<robben1>"));
 		Assert.False(game.Shows("<totw1>"));
 	}
+
+	[Fact]
+	public void Shop_sells_coins_and_XP_for_points_and_each_pack_shows_and_gives_its_cards()
+	{
+		using var game = new Game("General");
+		Stats.points = 110;
+		Stats.maxXP = 1000;
+		game.Do("click Shop", "click BUY", "click 270 315");
+		Assert.Equal((100100, 0, 100), (Stats.Coins, Stats.points, Stats.currentXP));
+
+		game.Do("click 390 315", "click Open");
+		Assert.True(game.Shows("You Get : Kownacki, Mayoral and Vitale"));
+		Assert.Equal((1, 1, 1), (General.kownacki1buy, General.mayoral1buy, General.vitale1buy));
+
+		game.Do("click 510 315", "click Open");
+		Assert.True(game.Shows("You Get : Grosicki, Preville and Nelome."));
+		Assert.Equal((1, 1, 1), (General.grosicki1buy, General.preville1buy, General.nelom1buy));
+
+		game.Do("click 630 315", "click Open");
+		Assert.True(game.Shows("You Get : Aduriz, Lallana and Januzaj."));
+		Assert.Equal((1, 1, 1), (General.aduriz1buy, General.lallana1buy, dbcard2.januzaj1buy));
+		Assert.Equal(10100, Stats.Coins);
+	}
 }
