@@ -88,6 +88,7 @@ public class stats3 : MonoBehaviour
         GUI.matrix = Matrix4x4.TRS(new Vector3(0,0,0), Quaternion.identity, new Vector3(rx, ry, 1));
 
 		GUI.Box(new Rect(10, 10, 380, 50), "");
+		if (leveledUp) GUI.Box(new Rect(400, 10, 50, 50), levelUpTexture);
 		GUI.Box(new Rect(20, 15, 100, 20), "Overall " + overall1);
 		GUI.Box(new Rect(20, 35, 100, 20), Coins1 + " Euro");
 		GUI.Box(new Rect(280, 35, 100, 20), "Points " + points1);

@@ -49,4 +49,17 @@ public class FutTests
 		Assert.Equal((1, 1, 1), (General.aduriz1buy, General.lallana1buy, dbcard2.januzaj1buy));
 		Assert.Equal(10100, Stats.Coins);
 	}
+
+	[Fact]
+	public void Full_XP_levels_up_with_its_sound_and_picture_for_3_seconds()
+	{
+		using var game = new Game("General");
+		Stats.currentXP = 50;
+		game.Do("wait 0.1");
+		Assert.Equal((2, 250, 0), (Stats.level, Stats.maxXP, Stats.currentXP));
+		Assert.Contains("sound: levelUpSound", game.Output.ToString());
+		Assert.True(game.Shows("<levelUpTexture>"));
+		game.Do("wait 3");
+		Assert.False(game.Shows("<levelUpTexture>"));
+	}
 }
