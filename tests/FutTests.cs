@@ -62,4 +62,194 @@ public class FutTests
 		game.Do("wait 3");
 		Assert.False(game.Shows("<levelUpTexture>"));
 	}
+
+	// Each difficulty's SELECT and the overall from which it is won.
+	static readonly (string select, int win)[] Difficulties = { ("155 415", 51), ("315 415", 75), ("475 415", 84), ("635 415", 95) };
+
+	[Fact]
+	public void Each_tab_opens_its_view_and_closes_the_one_before()
+	{
+		using var game = new Game("General");
+		game.Do("click Play");
+		Assert.True(game.Shows("SELECT"));
+		Assert.False(game.Shows("FUT Simulator"));
+		game.Do("click Cards");
+		Assert.True(game.Shows("Poland"));
+		Assert.False(game.Shows("SELECT"));
+		game.Do("click Shop");
+		Assert.True(game.Shows("Free Pack"));
+		Assert.False(game.Shows("Poland"));
+		game.Do("click GENERATIONS");
+		Assert.True(game.Shows("<ibrahimovic1>"));
+		Assert.False(game.Shows("Free Pack"));
+		game.Do("click Profile");
+		Assert.True(game.Shows("Match Won's : 0"));
+		Assert.False(game.Shows("<ibrahimovic1>"));
+		game.Do("click Play");
+		Assert.False(game.Shows("Match Won's : 0"));
+	}
+
+	[Fact]
+	public void A_match_at_each_difficulty_is_won_from_its_threshold_and_BACK_returns_to_the_picker()
+	{
+		using var game = new Game("General");
+		Stats.maxXP = 1000;
+		game.Do("click Play");
+		var pays = new[] { 500, 2500, 4000, 6000 };
+		for (var i = 0; i < 4; i++)
+		{
+			Stats.overall = Difficulties[i].win;
+			var coins = Stats.Coins;
+			game.Do("click " + Difficulties[i].select, "click PLAY");
+			Assert.True(game.Shows("YOU WON!!!"));
+			Assert.Equal((i + 1, coins + pays[i], 10 * (i + 1)), (General.won, Stats.Coins, Stats.currentXP));
+			game.Do("click BACK");
+			Assert.True(game.Shows("SELECT"));
+			Assert.False(game.Shows("YOU WON!!!"));
+		}
+		game.Do("click Champions League Final 2016");
+		Assert.True(game.Shows("Back in 28.05.2016"));
+		Assert.False(game.Shows("SELECT"));
+		game.Do("click BACK");
+		Assert.False(game.Shows("Back in 28.05.2016"));
+		Assert.True(game.Shows("SELECT"));
+	}
+
+	[Fact]
+	public void Just_below_its_threshold_a_match_is_drawn_and_below_that_lost()
+	{
+		using var game = new Game("General");
+		Stats.maxXP = 1000;
+		game.Do("click Play");
+		foreach (var (select, win) in Difficulties)
+		{
+			game.Do("click " + select);
+			Stats.overall = win - 1;
+			game.Do("click PLAY");
+			Assert.True(game.Shows("You Draw!!! Get 50% of total won"));
+			Stats.overall = win - 2;
+			game.Do("click PLAY");
+			Assert.True(game.Shows("You Lost!!! -100 Coins but get 1 XP"));
+			game.Do("click BACK");
+		}
+		Assert.Equal((0, 4, 4), (General.won, General.draws, General.lose));
+		Assert.Equal((100, 4 * (5 + 1)), (Stats.Coins, Stats.currentXP));
+	}
+
+	[Fact]
+	public void A_nation_shows_its_four_cards_to_buy_set_active_and_sell()
+	{
+		using var game = new Game("General");
+		game.Do("click Cards", "click Poland");
+		Assert.True(game.Shows("<kownacki1>") && game.Shows("<grosicki1>") && game.Shows("<lewandowski1>") && game.Shows("<krychowiak1>"));
+		game.Do("click BUY");
+		Assert.Equal((1, 90), (General.kownacki1buy, Stats.Coins));
+		game.Do("click Set Active");
+		Assert.Equal((63, 1), (Stats.overall, General.currentcard));
+		game.Do("click Sell");
+		Assert.Equal((0, 99, 0), (General.kownacki1buy, Stats.Coins, General.currentcard));
+	}
+
+	[Fact]
+	public void BUY_is_not_drawn_while_the_coins_fall_short()
+	{
+		using var game = new Game("General");
+		Stats.Coins = 9;
+		game.Do("click Cards", "click Poland");
+		Assert.False(game.Shows("BUY"));
+		game.Do("click 110 415");
+		Assert.Equal((0, 9), (General.kownacki1buy, Stats.Coins));
+	}
+
+	[Fact]
+	public void The_second_card_page_sells_General_and_dbcard2_cards_and_goes_back()
+	{
+		using var game = new Game("General");
+		game.Do("click Cards", "click >", "click Italy", "click BUY", "click Set Active");
+		Assert.Equal((1, 64, 33), (General.vitale1buy, Stats.overall, General.currentcard));
+		game.Do("click Belgium", "click BUY", "click Set Active");
+		Assert.Equal((1, 63, 45), (dbcard2.mmaee1buy, Stats.overall, General.currentcard));
+		Assert.Equal(100 - 14 - 5, Stats.Coins);
+		game.Do("click <");
+		Assert.True(game.Shows("Poland"));
+		Assert.False(game.Shows("<mmaee1>"));
+	}
+
+	[Fact]
+	public void A_GENERATIONS_card_is_bought_set_active_and_sold()
+	{
+		using var game = new Game("General");
+		Stats.Coins = 10000000;
+		game.Do("click GENERATIONS", "click BUY");
+		Assert.Equal((1, 0), (other.ibrahimovic1buy, Stats.Coins));
+		game.Do("click Set Active");
+		Assert.Equal((88, 49), (Stats.overall, General.currentcard));
+		game.Do("click Sell");
+		Assert.Equal((0, 10000000, 0), (other.ibrahimovic1buy, Stats.Coins, General.currentcard));
+	}
+
+	[Fact]
+	public void Profile_shows_the_record_coins_active_card_and_changes_the_name()
+	{
+		using var game = new Game("General");
+		(General.won, General.draws, General.lose, General.currentcard) = (3, 2, 1, 45);
+		game.Do("click Profile");
+		Assert.True(game.Shows("Match Won's : 3") && game.Shows("Match Draw's : 2") && game.Shows("Match Lose's : 1"));
+		Assert.True(game.Shows("Coins : 100"));
+		Assert.True(game.Shows("<mmaee1>"));
+		game.Do("click Change name", "click 440 330", "type Jan");
+		Assert.Equal("Jan", Stats.username);
+	}
+
+	[Fact]
+	public void A_name_is_cut_to_25_characters()
+	{
+		using var game = new Game("General");
+		game.Do("click Profile", "click Change name", "click 440 330", "type " + new string('a', 30));
+		Assert.Equal(new string('a', 25), Stats.username);
+	}
+
+	static void Redeem(Game game, string code)
+	{
+		game.Do("type " + code, "click Redeem");
+	}
+
+	[Fact]
+	public void Each_console_code_redeemed_grants_what_its_block_grants()
+	{
+		using var game = new Game("General");
+		game.Do("click Profile", "click Console", "click 560 40");
+		Redeem(game, "/add100p");
+		Assert.Equal(110, Stats.points);
+		Redeem(game, "/add200000c");
+		Assert.Equal(200100, Stats.Coins);
+		Redeem(game, "/janedoe");
+		Assert.Equal(10200100, Stats.Coins);
+		Redeem(game, "/player123");
+		Assert.Equal(1, General.totw1buy);
+		Redeem(game, "/reset");
+		Assert.Equal((100, 10, 0), (Stats.Coins, Stats.points, General.totw1buy));
+		Redeem(game, "/5GF4-D586");
+		Assert.Equal((8, 1, 110), (dbcard2.cards2buy, Commands.code1, Stats.points));
+		Redeem(game, "/5GF4-D586");
+		Assert.Equal(110, Stats.points);
+	}
+
+	[Fact]
+	public void A_code_grants_once_per_Redeem_not_once_per_frame()
+	{
+		using var game = new Game("General");
+		game.Do("click Profile", "click Console", "click 560 40");
+		Redeem(game, "/add100p");
+		game.Do("wait 1");
+		Assert.Equal(110, Stats.points);
+	}
+
+	[Fact]
+	public void A_wrong_code_offers_no_Redeem()
+	{
+		using var game = new Game("General");
+		game.Do("click Profile", "click Console", "click 560 40", "type /add100");
+		Assert.False(game.Shows("Redeem"));
+	}
 }
