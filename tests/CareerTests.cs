@@ -26,19 +26,6 @@ public class CareerTests
 		Assert.Equal(1, General.won);
 	}
 
-	[Fact]
-	public void Full_XP_levels_up_the_career_with_its_sound_and_picture_for_3_seconds()
-	{
-		using var game = new Game("Career");
-		stats3.currentXP1 = 50;
-		game.Do("wait 0.1");
-		Assert.Equal((2, 250, 0), (stats3.level1, stats3.maxXP1, stats3.currentXP1));
-		Assert.Contains("sound: levelUpSound", game.Output.ToString());
-		Assert.True(game.Shows("<levelUpTexture>"));
-		game.Do("wait 3");
-		Assert.False(game.Shows("<levelUpTexture>"));
-	}
-
 	// Each difficulty's SELECT, easy to ultimate.
 	static readonly string[] Select = { "155 415", "315 415", "475 415", "635 415" };
 
@@ -46,18 +33,7 @@ public class CareerTests
 	public void Each_career_tab_opens_its_view_and_closes_the_one_before()
 	{
 		using var game = new Game("Career");
-		game.Do("click Play");
-		Assert.True(game.Shows("SELECT"));
-		Assert.False(game.Shows("FUT Career"));
-		game.Do("click Player");
-		Assert.True(game.Shows("Player Card"));
-		Assert.False(game.Shows("SELECT"));
-		game.Do("click Shop");
-		Assert.True(game.Shows("50 Points"));
-		Assert.False(game.Shows("Player Card"));
-		game.Do("click Training");
-		Assert.True(game.Shows("TRAINING"));
-		Assert.False(game.Shows("50 Points"));
+		game.OpenEachTab("FUT Career", ("Play", "SELECT"), ("Player", "Player Card"), ("Shop", "50 Points"), ("Training", "TRAINING"));
 	}
 
 	[Fact]

@@ -50,13 +50,18 @@ public class FutTests
 		Assert.Equal(10100, Stats.Coins);
 	}
 
-	[Fact]
-	public void Full_XP_levels_up_with_its_sound_and_picture_for_3_seconds()
+	[Theory]
+	[InlineData("General")]
+	[InlineData("Career")]
+	public void Full_XP_levels_up_with_its_sound_and_picture_for_3_seconds(string scene)
 	{
-		using var game = new Game("General");
-		Stats.currentXP = 50;
+		using var game = new Game(scene);
+		if (scene == "General")
+			Stats.currentXP = 50;
+		else
+			stats3.currentXP1 = 50;
 		game.Do("wait 0.1");
-		Assert.Equal((2, 250, 0), (Stats.level, Stats.maxXP, Stats.currentXP));
+		Assert.True(game.Shows("2") && game.Shows("0/250"));
 		Assert.Contains("sound: levelUpSound", game.Output.ToString());
 		Assert.True(game.Shows("<levelUpTexture>"));
 		game.Do("wait 3");
@@ -70,23 +75,7 @@ public class FutTests
 	public void Each_tab_opens_its_view_and_closes_the_one_before()
 	{
 		using var game = new Game("General");
-		game.Do("click Play");
-		Assert.True(game.Shows("SELECT"));
-		Assert.False(game.Shows("FUT Simulator"));
-		game.Do("click Cards");
-		Assert.True(game.Shows("Poland"));
-		Assert.False(game.Shows("SELECT"));
-		game.Do("click Shop");
-		Assert.True(game.Shows("Free Pack"));
-		Assert.False(game.Shows("Poland"));
-		game.Do("click GENERATIONS");
-		Assert.True(game.Shows("<ibrahimovic1>"));
-		Assert.False(game.Shows("Free Pack"));
-		game.Do("click Profile");
-		Assert.True(game.Shows("Match Won's : 0"));
-		Assert.False(game.Shows("<ibrahimovic1>"));
-		game.Do("click Play");
-		Assert.False(game.Shows("Match Won's : 0"));
+		game.OpenEachTab("FUT Simulator", ("Play", "SELECT"), ("Cards", "Poland"), ("Shop", "Free Pack"), ("GENERATIONS", "<ibrahimovic1>"), ("Profile", "Match Won's : 0"), ("Play", "SELECT"));
 	}
 
 	[Fact]

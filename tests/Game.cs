@@ -50,6 +50,19 @@ public sealed class Game : IDisposable
 		return Player.Screen.Any(line => line.EndsWith(") " + text));
 	}
 
+	// Opens each tab in turn: its view shows and the view open before is gone.
+	public void OpenEachTab(string home, params (string tab, string view)[] tabs)
+	{
+		var before = home;
+		foreach (var (tab, view) in tabs)
+		{
+			Do("click " + tab);
+			Assert.True(Shows(view), view);
+			Assert.False(Shows(before), before);
+			before = view;
+		}
+	}
+
 	public void Dispose()
 	{
 		File.Delete(prefs);
