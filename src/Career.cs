@@ -236,41 +236,46 @@ if( home == n){
      GUI.Box( new Rect( 560, 190, 80, 80), trophy2);
      GUI.Label( new Rect( 560, 270, 80, 80), "First Training");
      }
-       // Tier bands, each drawn into the same 150x210 card slot: bronze up to 10, silver 10 to 39,
+       // Tier bands, each drawn into the same 150x210 card slot: bronze below 10, silver 10 to 39,
        // gold 40 to 69, gold rare 70 to 93, legend from 94.
+       bronze1 = false;
        if( stats3.overall1 <= 10){
-     bronze1 = !bronze1;
-           if( stats3.overall1 >= 10) bronze1 = !bronze1;
+     bronze1 = true;
+           if( stats3.overall1 >= 10) bronze1 = false;
                                }
      if( bronze1 == n){
      GUI.Box (new Rect (100, 180, 150, 210), bronze);
                       }
 
+       silver1 = false;
        if( stats3.overall1 >= 10){
-     silver1 = !silver1;
-           if( stats3.overall1 >= 40) silver1 = !silver1;
+     silver1 = true;
+           if( stats3.overall1 >= 40) silver1 = false;
                                  }
      if( silver1 == n){
      GUI.Box (new Rect (100, 180, 150, 210), silver);
                      }
 
+       gold1 = false;
        if( stats3.overall1 >= 40){
-     gold1 = !gold1;
-           if( stats3.overall1 >= 70) gold1 = !gold1;
+     gold1 = true;
+           if( stats3.overall1 >= 70) gold1 = false;
                                }
      if( gold1 == n){
      GUI.Box (new Rect (100, 180, 150, 210), gold);
                       }
 
+       goldrare1 = false;
        if( stats3.overall1 >= 70){
-     goldrare1 = !goldrare1;
-           if( stats3.overall1 >= 94) goldrare1 = !goldrare1;
+     goldrare1 = true;
+           if( stats3.overall1 >= 94) goldrare1 = false;
                                   }
      if( goldrare1 == n){
      GUI.Box (new Rect (100, 180, 150, 210), goldrare);
                         }
                         
-       if( stats3.overall1 >= 94) legend1 = !legend1;
+       legend1 = false;
+       if( stats3.overall1 >= 94) legend1 = true;
      if( legend1 == n){
      GUI.Box (new Rect (100, 180, 150, 210), legend);
                       }

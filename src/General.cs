@@ -951,7 +951,7 @@ public class General : MonoBehaviour
 					if(GUI.Button (new Rect (330, 400, 60, 30), "Sell"))
 					{
 						williams1buy = 0;
-						Stats.Coins += 14999;
+						Stats.Coins += 12999;
 						currentcard = 0;
 					}
 				}
@@ -2273,8 +2273,8 @@ public class General : MonoBehaviour
 				
 				GUI.Box (new Rect (80, 400, 150, 30), "");
 				
-				// Unlike the other slots, TOTW cards 1 to 3 add their sale amount to Stats.points
-				// instead of Coins, while totw4 returns coins.
+				// Unlike the other slots, TOTW cards 1 and 3 sell for 50 Stats.points instead of
+				// Coins, while totw2 and totw4 return their price in coins.
 				if(Stats.Coins >= 4000000 && totw1buy == 0)
 				{
 					GUI.Label(new Rect (150, 400, 100, 30), "4,000,000 Coins");
@@ -2331,7 +2331,7 @@ public class General : MonoBehaviour
 					if(GUI.Button (new Rect (330, 400, 60, 30), "Sell"))
 					{
 						totw2buy = 0;
-						Stats.points += 3700000;
+						Stats.Coins += 3700000;
 						currentcard = 0;
 					}
 				}

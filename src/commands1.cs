@@ -106,9 +106,8 @@ if( commandon == n){
 								Career.won = 0;
 								Career.draws = 0;
                                 Career.lose = 0;
-                                // bronze1 is flipped rather than assigned, while the other tier
-                                // flags are only cleared when set.
-                                career.bronze1 = !career.bronze1;
+                                // Each tier flag is cleared when set.
+                                if( career.bronze1 == n) career.bronze1 = !career.bronze1;
                                 if( career.silver1 == n) career.silver1 = !career.silver1;
                                 if( career.gold1 == n) career.gold1 = !career.gold1;
                                 if( career.goldrare1 == n) career.goldrare1 = !career.goldrare1;

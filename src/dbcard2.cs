@@ -251,14 +251,14 @@ public class dbcard2 : MonoBehaviour {
 			//row 3
 			GUI.Box (new Rect (400, 180, 150, 210), cards3);
 			GUI.Box (new Rect (400, 400, 150, 30), "");
-			if (Stats.Coins >= 9000 && cards3buy == 2) {
+			if (Stats.Coins >= 9000 && cards3buy == 0) {
 				GUI.Label (new Rect (480, 400, 70, 30), "9,000 Coins");
 				if (GUI.Button (new Rect (400, 400, 60, 30), "BUY")) {
 					cards3buy = 1;
 					Stats.Coins -= 9000;	
 				}
 			}
-			if (cards3buy == 2) {
+			if (cards3buy == 1) {
 				if (GUI.Button (new Rect (400, 400, 70, 30), "Set Active")) {
 					Stats.overall = 83;
 					General.currentcard = 55;
@@ -272,14 +272,14 @@ public class dbcard2 : MonoBehaviour {
 			//row 4
 			GUI.Box (new Rect (560, 180, 150, 210), cards4);
 			GUI.Box (new Rect (560, 400, 150, 30), "");
-			if (Stats.Coins >= 600000 && cards4buy == 2) {
+			if (Stats.Coins >= 600000 && cards4buy == 0) {
 				GUI.Label (new Rect (630, 400, 70, 30), "600,000 Coins");
 				if (GUI.Button (new Rect (560, 400, 60, 30), "BUY")) {
 					cards4buy = 1;
 					Stats.Coins -= 600000;	
 				}
 			}
-			if (cards4buy == 2) {
+			if (cards4buy == 1) {
 				if (GUI.Button (new Rect (560, 400, 70, 30), "Set Active")) {
 					Stats.overall = 94;
 					General.currentcard = 56;

@@ -59,13 +59,13 @@ public class other : MonoBehaviour
 		var _x = Screen.width / native_width;
 		var  _y = Screen.height / native_height;
 		GUI.matrix =  Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(_x, _y, 1));
-		// none3 flips on every OnGUI call while k is set, so this backdrop is drawn on alternate
-		// calls. Clearing k resets none3 to false.
+		// none3 is set on every OnGUI call while k is set, so this backdrop is drawn from the next
+		// call on. Clearing k resets none3 to false.
 		if (none3 == n) GUI.Box(new Rect(70, 80, 650, 380), string.Empty);
 		if (!k) none3 = false;
 		if (k == n)
 		{
-			none3 = !none3;
+			none3 = true;
 			GUI.Box(new Rect( 80, 180, 150, 210), ibrahimovic1);
 			GUI.Label(new Rect( 110, 390, 120, 30), "10,000,000 Coins");
 			GUI.Box(new Rect( 80, 410, 150, 30), string.Empty);

@@ -113,9 +113,13 @@ public class CareerTests
 		Assert.True(game.Shows("Money : 300 Euro"));
 		Assert.True(game.Shows("First Training"));
 		Assert.False(game.Shows("100 Overall"));
-		// The tier flag flips on each OnGUI call, so its card is drawn every other frame.
-		game.Do("wait 0.2");
 		Assert.True(game.Shows("<gold>"));
+		game.Do("wait 0.1");
+		Assert.True(game.Shows("<gold>"));
+		stats3.overall1 = 94;
+		game.Do("wait 0.1");
+		Assert.True(game.Shows("<legend>"));
+		Assert.False(game.Shows("<gold>") || game.Shows("<goldrare>"));
 		game.Do("click Change name", "click 440 330", "type Ann");
 		Assert.Equal("Ann", stats3.username1);
 	}

@@ -137,6 +137,9 @@ public class FutTests
 		Assert.Equal((63, 1), (Stats.overall, General.currentcard));
 		game.Do("click Sell");
 		Assert.Equal((0, 99, 0), (General.kownacki1buy, Stats.Coins, General.currentcard));
+		Stats.Coins = 13000;
+		game.Do("click Spain", "click 270 415", "click Sell");
+		Assert.Equal((0, 12999), (General.williams1buy, Stats.Coins));
 	}
 
 	[Fact]
@@ -159,6 +162,11 @@ public class FutTests
 		game.Do("click Belgium", "click BUY", "click Set Active");
 		Assert.Equal((1, 63, 45), (dbcard2.mmaee1buy, Stats.overall, General.currentcard));
 		Assert.Equal(100 - 14 - 5, Stats.Coins);
+		Stats.Coins = 3700000 + 609000;
+		game.Do("click TOTW", "click 270 415", "click Sell");
+		Assert.Equal((0, 4309000, 10), (General.totw2buy, Stats.Coins, Stats.points));
+		game.Do("click SPECIAL CARD", "click 430 415", "click 590 415", "click Set Active");
+		Assert.Equal((1, 1, 3700000, 83), (dbcard2.cards3buy, dbcard2.cards4buy, Stats.Coins, Stats.overall));
 		game.Do("click <");
 		Assert.True(game.Shows("Poland"));
 		Assert.False(game.Shows("<mmaee1>"));
