@@ -1,7 +1,4 @@
-using System;
-using System.Collections.Concurrent;
 using UnityEngine;
-using UnityEngine.UI;
 
 [System.Serializable]
 public class Commands : MonoBehaviour

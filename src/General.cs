@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 /// <summary>
 /// Card ownership, pack state, match tallies and the active card index are static, so every General
 /// instance shares them and they last for the whole session, not just one scene.

@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Concurrent;
 using UnityEngine;
 
 [System.Serializable]

@@ -1,7 +1,4 @@
-using System;
-using System.Collections.Concurrent;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Counters are static, so every stats3 instance shares one set of values, and they survive scene

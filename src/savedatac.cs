@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Boo.Lang.Runtime;
-using BooDebug = UnityEngine.Debug;
 
 [Serializable]
 public class savedatac : MonoBehaviour
@@ -30,7 +28,7 @@ public class savedatac : MonoBehaviour
 		while (x > 0)
 		{
 			yield return new WaitForSeconds(2);
-			BooDebug.Log("Saved");
+			Debug.Log("Saved");
 			OnSave();
 			x++;
 		}
