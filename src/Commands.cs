@@ -22,7 +22,7 @@ public class Commands : MonoBehaviour
     public dbcard2 dbcard;
 
 	// Availible codes
-	private bool showCur1 = false;
+	private bool redeemed = false;
 	/// <summary>
 	/// Each redeemable code is matched exactly and is case-sensitive against the typed text.
 	/// </summary>
@@ -80,23 +80,23 @@ public class Commands : MonoBehaviour
             }
             else
             {
-                // showCur1 is shared by all blocks. Any block whose code differs from the typed
+                // The redeemed flag is shared by all blocks. Any block whose code differs from the typed
                 // text clears it, so it can only stay true for the block matching the current
                 // text.
                 GUI.Label(new Rect(280, 150, 90, 30), "");
-                showCur1 = false;
+                redeemed = false;
             }
                 if ( cur1 == commands )
             {
                 if (GUI.Button(new Rect(690, 30, 90, 20 ), "Redeem"))
                 {
-                    showCur1 = true;
+                    redeemed = true;
                     print("Good Code");
                 }
             }
-            // The grant runs on every OnGUI call while showCur1 stays true, not only on the click
+            // The grant runs on every OnGUI call while redeemed stays true, not only on the click
             // frame.
-            if (showCur1 == T)
+            if (redeemed == T)
             {
                 Stats.points += 100;
             }
@@ -111,17 +111,17 @@ public class Commands : MonoBehaviour
             else
             {
                 GUI.Label(new Rect(280, 150, 90, 30), "");
-                showCur1 = false;
+                redeemed = false;
             }
             if ( cur2 == commands )
             {
                 if (GUI.Button(new Rect(690, 30, 90, 20 ), "Redeem"))
                 {
-                    showCur1 = true;
+                    redeemed = true;
                     print("Good Code");
                 }
             }
-            if (showCur1 == T)
+            if (redeemed == T)
             {
                 Stats.Coins +=200000;
             }
@@ -136,17 +136,17 @@ public class Commands : MonoBehaviour
             else
             {
                 GUI.Label(new Rect(280, 150, 90, 30), "");
-                showCur1 = false;
+                redeemed = false;
             }
             if ( cur3 == commands )
 			{
 				if (GUI.Button(new Rect(690, 30, 90, 20 ), "Redeem"))
 				{
-					showCur1 = true;
+					redeemed = true;
 					print("Good Code");
 				}
 			}
-			if (showCur1 == T)
+			if (redeemed == T)
 			{
 				// Reset restores the starting values: 100 coins, 10 points, level 1, 0 XP of 50,
 				// and only the first pack owned. All card ownership flags return to zero.
@@ -235,17 +235,17 @@ public class Commands : MonoBehaviour
 			else
             {
                 GUI.Label(new Rect(280, 150, 90, 30), "");
-                showCur1 = false;
+                redeemed = false;
             }
             if ( cur4 == commands )
 			{
 				if (GUI.Button(new Rect(690, 30, 90, 20 ), "Redeem"))
 				{
-					showCur1 = true;
+					redeemed = true;
 					print("Good Code");
 				}
 			}
-			if (showCur1 == T)
+			if (redeemed == T)
 			{
 				Stats.Coins +=10000000;
 			}
@@ -260,17 +260,17 @@ public class Commands : MonoBehaviour
 			else
             {
                 GUI.Label(new Rect(280, 150, 90, 30), "");
-                showCur1 = false;
+                redeemed = false;
             }
             if ( cur5 == commands )
 			{
 				if (GUI.Button(new Rect(690, 30, 90, 20 ), "Redeem"))
 				{
-					showCur1 = true;
+					redeemed = true;
 					print("Good Code");
 				}
 			}
-			if (showCur1 == T)
+			if (redeemed == T)
 			{
 				// Marks the totw1 card as owned.
 				General.totw1buy = 1;
@@ -286,17 +286,17 @@ public class Commands : MonoBehaviour
 			else
             {
                 GUI.Label(new Rect(280, 150, 90, 30), "");
-                showCur1 = false;
+                redeemed = false;
             }
             if ( cur6 == commands )
 			{
 				if (GUI.Button(new Rect(690, 30, 90, 20 ), "Redeem"))
 				{
-					showCur1 = true;
+					redeemed = true;
 					print("Good Code");
 				}
 			}
-			if (showCur1 == T)
+			if (redeemed == T)
 			{
 				// Sets cards2buy to 8 rather than adding to it.
 				dbcard2.cards2buy =8;
@@ -313,17 +313,17 @@ public class Commands : MonoBehaviour
 			else
             {
                 GUI.Label(new Rect(280, 150, 90, 30), "");
-                showCur1 = false;
+                redeemed = false;
             }
             if ( cur7 == commands )
 			{
 				if (GUI.Button(new Rect(690, 30, 90, 20 ), "Redeem"))
 				{
-					showCur1 = true;
+					redeemed = true;
 					print("Good Code");
 				}
 			}
-			if (showCur1 == T)
+			if (redeemed == T)
 			{
 				// Setting code1 hides this block from the next OnGUI call onward.
 				code1=1;

@@ -45,11 +45,11 @@ public class Matches : UnityEngine.MonoBehaviour
         UnityEngine.GUI.skin = customSkin;
         // Screen.width is an int, but dividing by the float field gives a float ratio, so no
         // integer truncation happens. On a 540 by 960 screen both factors are 0.5.
-        float l = UnityEngine.Screen.width / native_width;
-        float m = UnityEngine.Screen.height / native_height;
+        float rx = UnityEngine.Screen.width / native_width;
+        float ry = UnityEngine.Screen.height / native_height;
         // Non-uniform scale, so layouts stretch rather than letterbox when the aspect differs from
         // 9:16.
-        UnityEngine.GUI.matrix = UnityEngine.Matrix4x4.TRS(new UnityEngine.Vector3(0, 0, 0), UnityEngine.Quaternion.identity, new UnityEngine.Vector3(l, m, 1));
+        UnityEngine.GUI.matrix = UnityEngine.Matrix4x4.TRS(new UnityEngine.Vector3(0, 0, 0), UnityEngine.Quaternion.identity, new UnityEngine.Vector3(rx, ry, 1));
         // play1 is set once general.play is seen and never cleared here, so this backdrop stays
         // drawn after leaving the picker.
         if (play1 == n)

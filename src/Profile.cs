@@ -18,9 +18,9 @@ public class Profile : UnityEngine.MonoBehaviour
     {
         UnityEngine.GUI.skin = customSkin;
         // Same scaling as the match screen, so the button keeps its place relative to screen size.
-        float l = UnityEngine.Screen.width / native_width;
-        float m = UnityEngine.Screen.height / native_height;
-        UnityEngine.GUI.matrix = UnityEngine.Matrix4x4.TRS(new UnityEngine.Vector3(0, 0, 0), UnityEngine.Quaternion.identity, new UnityEngine.Vector3(l, m, 1));
+        float rx = UnityEngine.Screen.width / native_width;
+        float ry = UnityEngine.Screen.height / native_height;
+        UnityEngine.GUI.matrix = UnityEngine.Matrix4x4.TRS(new UnityEngine.Vector3(0, 0, 0), UnityEngine.Quaternion.identity, new UnityEngine.Vector3(rx, ry, 1));
         // The press is detected but has no effect yet; the button is drawn every frame.
         if (UnityEngine.GUI.Button(new UnityEngine.Rect(440, 90, 80, 40), "Profile"))
         {

@@ -13,7 +13,7 @@ public bool commandon;
 public Stats stats;
 public General general;
 public dbcard2 dbcard;
-bool showCur1 = false;
+bool redeemed = false;
 //Codes
 public string cur1 = "/add100p";
 public string cur2 = "/add2000c";
@@ -54,18 +54,18 @@ if( commandon == n){
                                   	GUI.Label( new Rect (530, 10, 150, 50), "Add 100 Point's");
                        }else{
                        GUI.Label( new Rect (280, 150, 90, 30), "");
-                       showCur1 = false;
+                       redeemed = false;
                             }  
-                    	// Redeem is drawn only on an exact match; pressing it sets showCur1.
+                    	// Redeem is drawn only on an exact match; pressing it sets redeemed.
                     	if( cur1 == commands && GUI.Button (new Rect (690, 30, 90, 20), "Redeem")){
-	                  showCur1 = true;
+	                  redeemed = true;
 	                        print("Good Code");
 	                    }
-	                // This adds 100 points on every OnGUI call while showCur1 stays set, and the
+	                // This adds 100 points on every OnGUI call while redeemed stays set, and the
 	                // else branch above clears it as soon as the text stops matching.
-	                if( showCur1 == n) stats3.points1 = stats3.points1 + 100;
+	                if( redeemed == n) stats3.points1 = stats3.points1 + 100;
 	                    }
-	// The blocks share one showCur1, and each else branch clears it when its own code is not
+	// The blocks share one redeemed flag, and each else branch clears it when its own code is not
 	// typed, so a flag set by one block is cleared by the next unless that block's code also
 	// matches.
 	if( commandon == n){
@@ -73,14 +73,14 @@ if( commandon == n){
                                   	GUI.Label( new Rect (530, 10, 150, 50), "Add 200,000 Coin's");
                        }else{
                        GUI.Label( new Rect (280, 150, 90, 30), "");
-                       showCur1 = false;
+                       redeemed = false;
                             }  
                     	if( cur2 == commands && GUI.Button (new Rect (690, 30, 90, 20), "Redeem")){
-	                  showCur1 = true;
+	                  redeemed = true;
 	                        print("Good Code");
 	                    }
 	                    // Adds 20000 coins on each OnGUI call while the flag holds.
-	                    if( showCur1 == n) stats3.Coins1 = stats3.Coins1 + 20000;
+	                    if( redeemed == n) stats3.Coins1 = stats3.Coins1 + 20000;
 	                    }
 	                    if( commandon == n){
 	                    
@@ -88,15 +88,15 @@ if( commandon == n){
                                   	GUI.Label( new Rect (530, 10, 150, 50), "Reset Level");
                        }else{
                        GUI.Label( new Rect (280, 150, 90, 30), "");
-                       showCur1 = false;
+                       redeemed = false;
                             }  
                     	if( cur4 == commands && GUI.Button (new Rect (690, 30, 90, 20), "Redeem")){
-	                  showCur1 = true;
+	                  redeemed = true;
 	                        print("Good Code");
 	                    }
 	                // Reset restores the starting profile: 300 coins (one +1 training), overall 0,
 	                // level 1, 10 points, 50 max XP and zero match totals.
-	                if( showCur1 == n){
+	                if( redeemed == n){
 	                    stats3.currentXP1 = 0;
 						stats3.Coins1 = 300;
 						stats3.overall1 = 0;

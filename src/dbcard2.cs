@@ -64,7 +64,7 @@ public class dbcard2 : MonoBehaviour {
 	/// so each click buys or sells once.
 	/// </summary>
 	void OnGUI () {
-		bool NULL2 = true;
+		bool n = true;
 		GUI.skin = customSkin;
 		
 		float rx = Screen.width / native_width;
@@ -72,10 +72,10 @@ public class dbcard2 : MonoBehaviour {
 		GUI.matrix = Matrix4x4.TRS (new Vector3(0, 0, 0), Quaternion.identity, new Vector3(rx, ry, 1)); 
 
 		// Draws a background box behind whichever panel is open.
-		if (belgium == NULL2) {
+		if (belgium == n) {
 			GUI.Box (new Rect(70, 80, 650, 380), "");
 		}
-		if (card1 == NULL2) {
+		if (card1 == n) {
 			GUI.Box (new Rect(70, 80, 650, 380), "");
 		}
 		// The cards panel closes whenever general.cards2 is false.
@@ -83,7 +83,7 @@ public class dbcard2 : MonoBehaviour {
 			card1 = false;		
 		}
 		// Opening this panel sets general.none1 to false.
-		if (belgium == NULL2) {
+		if (belgium == n) {
 			general.none1 = false;
 
 			//row 1
@@ -183,7 +183,7 @@ public class dbcard2 : MonoBehaviour {
 
 		}
 		//CARDS1
-		if (card1 == NULL2) {
+		if (card1 == n) {
 			// The cards panel uses card ids 53 to 56.
 			general.none1 = false;
 			

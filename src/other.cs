@@ -56,9 +56,9 @@ public class other : MonoBehaviour
 		GUI.skin = customSkin;
 		// Scale from the 1080x1920 design space to the real screen. On a 540x960 screen both
 		// factors are 0.5, so every Rect below is drawn at half size.
-		var _x = Screen.width / native_width;
-		var  _y = Screen.height / native_height;
-		GUI.matrix =  Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(_x, _y, 1));
+		var rx = Screen.width / native_width;
+		var  ry = Screen.height / native_height;
+		GUI.matrix =  Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(rx, ry, 1));
 		// none3 is set on every OnGUI call while k is set, so this backdrop is drawn from the next
 		// call on. Clearing k resets none3 to false.
 		if (none3 == n) GUI.Box(new Rect(70, 80, 650, 380), string.Empty);
