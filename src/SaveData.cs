@@ -21,14 +21,12 @@ public class SaveData : MonoBehaviour {
 	/// </summary>
 	IEnumerator autoSaveEnabled(){
 		
-			int i = 1;
-			while(i > 0){
+			while(true){
 				// The wait comes before the save, so nothing is written during the first two
 				// seconds after Start.
 				yield return new WaitForSeconds(2f);
 				Debug.Log("Saved");
 				OnSave();
-				i++;
 			}
 
 	}

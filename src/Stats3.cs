@@ -49,15 +49,9 @@ public class stats3 : MonoBehaviour
 		}
 		// The flag starts true with a zero deadline, so it clears on the first Update once
 		// Time.time passes zero.
-		if (leveledUp)
+		if (leveledUp && Time.time > timeTillNotShowLevelUp)
 		{
-			if (Time.time <= timeTillNotShowLevelUp)
-			{
-			}
-			else
-			{
-				leveledUp = false;
-			}
+			leveledUp = false;
 		}
     }
 

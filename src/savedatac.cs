@@ -7,10 +7,6 @@ public class savedatac : MonoBehaviour
 {
 	public object UnityEngine;
 
-	public savedatac()
-	{
-	}
-
 	public virtual void Start()
 	{
 		// Load runs before the autosave starts, so the first save two seconds later writes the
@@ -24,13 +20,11 @@ public class savedatac : MonoBehaviour
 	/// </summary>
 	public virtual IEnumerator autoSaveEnabled()
 	{
-		int x = 1;
-		while (x > 0)
+		while (true)
 		{
 			yield return new WaitForSeconds(2);
 			Debug.Log("Saved");
 			OnSave();
-			x++;
 		}
 	}
 
