@@ -47,8 +47,8 @@ public class Commands : MonoBehaviour
     {
         // Both lookups require a GameObject named "Main Camera" carrying General and dbcard2
         // components.
-        general  = (General)GameObject.Find("Main Camera").GetComponent(typeof(General));
-        dbcard = (dbcard2)GameObject.Find("Main Camera").GetComponent(typeof(dbcard2));
+        general  = GameObject.Find("Main Camera").GetComponent<General>();
+        dbcard = GameObject.Find("Main Camera").GetComponent<dbcard2>();
     }
 
     void OnGUI ()

@@ -148,11 +148,11 @@ public class General : MonoBehaviour
 	/// </summary>
 	void Start ()
 	{
-		stats = (Stats)(GameObject.Find("Main Camera").GetComponent(typeof(Stats)));
-		commands = (Commands)(GameObject.Find("Main Camera").GetComponent(typeof(Commands)));
-		matches = (Matches)(GameObject.Find("Main Camera").GetComponent(typeof(Matches)));
-		dbcard = (dbcard2)(GameObject.Find("Main Camera").GetComponent(typeof(dbcard2)));
-		other2 = (other)(GameObject.Find("Main Camera").GetComponent(typeof(other)));
+		stats = GameObject.Find("Main Camera").GetComponent<Stats>();
+		commands = GameObject.Find("Main Camera").GetComponent<Commands>();
+		matches = GameObject.Find("Main Camera").GetComponent<Matches>();
+		dbcard = GameObject.Find("Main Camera").GetComponent<dbcard2>();
+		other2 = GameObject.Find("Main Camera").GetComponent<other>();
 	}
 	void Update ()
 	{

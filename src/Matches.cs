@@ -36,8 +36,8 @@ public class Matches : UnityEngine.MonoBehaviour
     {
         // Both lookups assume an object named "Main Camera" carrying General and Stats; if either
         // is absent, OnGUI throws on first access to general.
-        general = (General)UnityEngine.GameObject.Find("Main Camera").GetComponent(typeof(General));
-        stats = (Stats)UnityEngine.GameObject.Find("Main Camera").GetComponent(typeof(Stats));
+        general = UnityEngine.GameObject.Find("Main Camera").GetComponent<General>();
+        stats = UnityEngine.GameObject.Find("Main Camera").GetComponent<Stats>();
     }
     public virtual void OnGUI()
     {

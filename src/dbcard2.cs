@@ -49,8 +49,8 @@ public class dbcard2 : MonoBehaviour {
 	void Start () {
 		// Both lookups need a GameObject named "Main Camera" carrying General and Stats
 		// components; if either is missing the reference stays null and OnGUI fails on general.
-		general = (General)GameObject.Find ("Main Camera").GetComponent(typeof(General));
-		stats = (Stats)GameObject.Find ("Main Camera").GetComponent(typeof(Stats));
+		general = GameObject.Find ("Main Camera").GetComponent<General>();
+		stats = GameObject.Find ("Main Camera").GetComponent<Stats>();
 	}
 
 	

@@ -39,11 +39,11 @@ public class other : MonoBehaviour
 	/// </summary>
 	public virtual void Start()
 	{
-		stats = (Stats)GameObject.Find("Main Camera").GetComponent(typeof(Stats));
-		commands = (Commands)GameObject.Find("Main Camera").GetComponent(typeof(Commands));
-		matches = (Matches)GameObject.Find("Main Camera").GetComponent(typeof(Matches));
-		dbcard = (dbcard2)GameObject.Find("Main Camera").GetComponent(typeof(dbcard2));
-		general = (General)GameObject.Find("Main Camera").GetComponent(typeof(General));
+		stats = GameObject.Find("Main Camera").GetComponent<Stats>();
+		commands = GameObject.Find("Main Camera").GetComponent<Commands>();
+		matches = GameObject.Find("Main Camera").GetComponent<Matches>();
+		dbcard = GameObject.Find("Main Camera").GetComponent<dbcard2>();
+		general = GameObject.Find("Main Camera").GetComponent<General>();
 	}
 	
 	public virtual void Update()
