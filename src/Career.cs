@@ -120,11 +120,11 @@ bool n = true;
 GUI.skin = customSkin;
 // Per-axis scale factors; on a 540x960 screen both are 0.5, so a Rect at x 80 is drawn at 40 real
 // pixels.
-var mScreenX = Screen.width / native_width;
-var mScreenY = Screen.height / native_height;
+var rx = Screen.width / native_width;
+var ry = Screen.height / native_height;
 	// The matrix must be set before any GUI call in this frame, or those controls are drawn
 	// unscaled.
-	GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(mScreenX, mScreenY, 1.0f));
+	GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(rx, ry, 1.0f));
 
 GUI.Box(new Rect(70, 80, 650, 380), "");
 // A tab button toggles its own panel and clears the other four, so pressing the open tab again

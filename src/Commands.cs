@@ -54,7 +54,7 @@ public class Commands : MonoBehaviour
     void OnGUI ()
     {
 
-        bool T = true;
+        bool n = true;
 
         GUI.skin = customSkin;
 
@@ -67,7 +67,7 @@ public class Commands : MonoBehaviour
 			code01=false;
 		}
         // Every block below runs only while the console is open.
-        if ( commandon == T)
+        if ( commandon == n)
         {
             GUI.Box(new Rect (440, 10, 350, 50), "");
             commands = GUI.TextField(new Rect(450, 30, 230, 20), commands, 25 );
@@ -96,12 +96,12 @@ public class Commands : MonoBehaviour
             }
             // The grant runs on every OnGUI call while redeemed stays true, not only on the click
             // frame.
-            if (redeemed == T)
+            if (redeemed == n)
             {
                 Stats.points += 100;
             }
         }
-        if (commandon == T)
+        if (commandon == n)
         {
          
             if ( commands == cur2)
@@ -121,12 +121,12 @@ public class Commands : MonoBehaviour
                     print("Good Code");
                 }
             }
-            if (redeemed == T)
+            if (redeemed == n)
             {
                 Stats.Coins +=200000;
             }
         }
-		if (commandon == T)
+		if (commandon == n)
 		{
 			
 			if ( commands == cur3)
@@ -146,7 +146,7 @@ public class Commands : MonoBehaviour
 					print("Good Code");
 				}
 			}
-			if (redeemed == T)
+			if (redeemed == n)
 			{
 				// Reset restores the starting values: 100 coins, 10 points, level 1, 0 XP of 50,
 				// and only the first pack owned. All card ownership flags return to zero.
@@ -225,7 +225,7 @@ public class Commands : MonoBehaviour
 				other.messi2buy = 0;
             }
 		}
-		if (commandon == T)
+		if (commandon == n)
 		{
 			
 			if ( commands == cur4)
@@ -245,12 +245,12 @@ public class Commands : MonoBehaviour
 					print("Good Code");
 				}
 			}
-			if (redeemed == T)
+			if (redeemed == n)
 			{
 				Stats.Coins +=10000000;
 			}
 		}
-		if (commandon == T)
+		if (commandon == n)
 		{
 			
 			if ( commands == cur5)
@@ -270,13 +270,13 @@ public class Commands : MonoBehaviour
 					print("Good Code");
 				}
 			}
-			if (redeemed == T)
+			if (redeemed == n)
 			{
 				// Marks the totw1 card as owned.
 				General.totw1buy = 1;
 			}
 		}
-		if (commandon == T)
+		if (commandon == n)
 		{
 			
 			if ( commands == cur6)
@@ -296,14 +296,14 @@ public class Commands : MonoBehaviour
 					print("Good Code");
 				}
 			}
-			if (redeemed == T)
+			if (redeemed == n)
 			{
 				// Sets cards2buy to 8 rather than adding to it.
 				dbcard2.cards2buy =8;
 			}
 		}
 		// This block is shown only while code01 is true, so cur7 is offered until code1 becomes 1.
-		if (code01 == T&&commandon == T)
+		if (code01 == n&&commandon == n)
 		{
 			
 			if ( commands == cur7)
@@ -323,7 +323,7 @@ public class Commands : MonoBehaviour
 					print("Good Code");
 				}
 			}
-			if (redeemed == T)
+			if (redeemed == n)
 			{
 				// Setting code1 hides this block from the next OnGUI call onward.
 				code1=1;

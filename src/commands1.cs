@@ -37,9 +37,9 @@ bool n = true;
 
 GUI.skin = customSkin;
 // Same 1080x1920 scaling as Career so the two overlays line up.
-var mScreenX = Screen.width / native_width;
-var mScreenY = Screen.height / native_height;
-	GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(mScreenX, mScreenY, 1.0f));
+var rx = Screen.width / native_width;
+var ry = Screen.height / native_height;
+	GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(rx, ry, 1.0f));
 
 
 
