@@ -80,9 +80,9 @@ public class Commands : MonoBehaviour
             }
             else
             {
-                // The redeemed flag is shared by all blocks. Any block whose code differs from the typed
-                // text clears it, so it can only stay true for the block matching the current
-                // text.
+                // The redeemed flag is shared by all blocks. Any block whose code differs from
+                // the typed text clears it, so it can only stay true for the block matching the
+                // current text.
                 GUI.Label(new Rect(280, 150, 90, 30), "");
                 redeemed = false;
             }
